@@ -9,11 +9,14 @@ namespace Task6_2
         /// 应用程序的主入口点。
         /// </summary>
         [STAThread]           //线程属性，保证系统和COM组件通讯
-        static void Main()
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form2());
+            if (args.Length > 0 && args[0] == "Form1")
+                Application.Run(new Form1());
+            else
+                Application.Run(new Form2());
         }
     }
 
