@@ -44,20 +44,19 @@ namespace _5_2_4
         /// </summary>
         /// <param name="score">5次成绩记录集合</param>
         /// <param name="dimension">[0][?],[1][?],[2][?],[3][?]</param>
-        /// <returns>返回sum值</returns>
+        /// <returns>返回平均分</returns>
         static int calc(int[,] score, int dimension)
         {
             //求和
             int sum = 0;
-            // GetLength(1) is 5, so the result is a total, not an average: scores 80,90,70,60,100
-            // give 400.
+            // GetLength(1) is 5, the number of scores: 80,90,70,60,100 give 400 / 5 = 80.
             for (int i = 0; i < score.GetLength(1); i++)
             {
                 // Adds row "dimension" across all columns; dimension must be below 15 or indexing
                 // throws.
                 sum += score[dimension, i];
             }
-            return sum;
+            return sum / score.GetLength(1);
         }
 
     }
