@@ -80,16 +80,18 @@ public class FormTests
     }
 
     /// <summary>
-    /// Students 80 90 70 60 100 and 60 70 90 80 50: the eight rows never entered count as 0.
+    /// Students 80 90 70 60 100 and 60 70 90 80 50: the lowest is taken from these two alone, the
+    /// average is the sum / 10.
     /// </summary>
     static void AssertAnalysis(Window window)
     {
         string[] max = { "80", "90", "90", "80", "100" };
+        string[] min = { "60", "70", "70", "60", "50" };
         string[] avg = { "14", "16", "16", "14", "15" };
         for (int s = 0; s < Subjects.Length; s++)
         {
             Assert.Equal(max[s], window["lbl" + Subjects[s] + "max"].Text);
-            Assert.Equal("0", window["lbl" + Subjects[s] + "min"].Text);
+            Assert.Equal(min[s], window["lbl" + Subjects[s] + "min"].Text);
             Assert.Equal(avg[s], window["lbl" + Subjects[s] + "avg"].Text);
         }
     }

@@ -44,12 +44,12 @@ namespace Task6_2
         }
         private void btncompute_Click(object sender, EventArgs e)
         {
-            // Both start at the first student's score, so every row must be filled first; any row
-            // never entered stays 0 and pulls the minimum and average down.
+            // Both start at the first student's score; only the i rows entered are scanned, so a
+            // row never entered does not pull the minimum down.
             double m1 = score[0, 0], n1 = score[0, 0];
             double avg1,avg2,avg3,avg4,avg5;
             double sum1 = 0;
-            for (int j = 0; j < 10; j++)//最高分、最低分和平均分
+            for (int j = 0; j < i; j++)//最高分、最低分和平均分
             {
                 // With else-if, a score that raises the maximum is never tested against the
                 // minimum; starting both at row 0 keeps the result correct.
@@ -66,7 +66,7 @@ namespace Task6_2
 
             double m2 = score[0, 1], n2 = score[0, 1];
             double sum2 = 0;
-            for (int j = 0; j < 10; j++)//最高分、最低分和平均分
+            for (int j = 0; j < i; j++)//最高分、最低分和平均分
             {
                 if (score[j, 1] > m2) m2 = score[j, 1];
                 else if (score[j, 1] < n2) n2 = score[j, 1];
@@ -79,7 +79,7 @@ namespace Task6_2
 
             double m3 = score[0, 2], n3 = score[0, 2];
             double sum3 = 0;
-            for (int j = 0; j < 10; j++)//最高分、最低分和平均分
+            for (int j = 0; j < i; j++)//最高分、最低分和平均分
             {
                 if (score[j, 2] > m3) m3 = score[j, 2];
                 else if (score[j, 2] < n3) n3 = score[j, 2];
@@ -92,7 +92,7 @@ namespace Task6_2
 
             double m4 = score[0, 3], n4 = score[0, 3];
             double sum4 = 0;
-            for (int j = 0; j < 10; j++)//最高分、最低分和平均分
+            for (int j = 0; j < i; j++)//最高分、最低分和平均分
             {
                 if (score[j, 3] > m4) m4 = score[j, 3];
                 else if (score[j, 3] < n4) n4 = score[j, 3];
@@ -105,7 +105,7 @@ namespace Task6_2
 
             double m5 = score[0, 4], n5 = score[0, 4];
             double sum5 = 0;
-            for (int j = 0; j < 10; j++)//最高分、最低分和平均分
+            for (int j = 0; j < i; j++)//最高分、最低分和平均分
             {
                 if (score[j, 4] > m5) m5 = score[j, 4];
                 else if (score[j, 4] < n5) n5 = score[j, 4];

@@ -63,11 +63,11 @@ namespace Task6_2
 
         private void btncompute_Click(object sender, EventArgs e)
         {
-            // Rows not yet entered stay 0 and still count toward min, max and sum.
+            // Only the rows entered so far count toward min, max and sum.
             double yuwenmax = score[0, 0], yuwenmin = score[0, 0], yuwenavg;
             double sum = 0;
-            // This loop variable hides the field i, which the compute click leaves unchanged.
-            for (int i = 0; i < 10; i++)
+            // This loop variable hides the field i, so the count entered is read as this.i.
+            for (int i = 0; i < this.i; i++)
             {
                 if (score[i, 0] > yuwenmax)
                     yuwenmax = score[i, 0];
@@ -83,7 +83,7 @@ namespace Task6_2
             lblyuwenmin.Text = yuwenmin.ToString();
             double shuxuemax = score[0, 1], shuxuemin = score[0, 1], shuxueavg;
             sum = 0;
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < this.i; i++)
             {
                 if (score[i, 1] > shuxuemax)
                     shuxuemax = score[i, 1];
@@ -97,7 +97,7 @@ namespace Task6_2
             lblshuxuemin.Text = shuxuemin.ToString();
             double yingyumax = score[0, 2], yingyumin = score[0, 2], yingyuavg;
             sum = 0;
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < this.i; i++)
             {
                 if (score[i, 2] > yingyumax)
                     yingyumax = score[i, 2];
@@ -111,7 +111,7 @@ namespace Task6_2
             lblyingyumin.Text = yingyumin.ToString();
             double zhengzhimax = score[0, 3], zhengzhimin = score[0, 3];
             double zhengzhiavg; sum = 0;
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < this.i; i++)
             {
                 if (score[i, 3] > zhengzhimax)
                     zhengzhimax = score[i, 3];
@@ -125,7 +125,7 @@ namespace Task6_2
             lblzhengzhimin.Text = zhengzhimin.ToString(); 
             double tiyumax = score[0, 4], tiyumin = score[0, 4], tiyuavg;
             sum = 0;
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < this.i; i++)
             {
                 if (score[i, 4] > tiyumax)
                     tiyumax = score[i, 4];
