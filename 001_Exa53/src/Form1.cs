@@ -24,7 +24,8 @@ namespace Exa5_3
         private void BtnDisp_Click(object sender, EventArgs e)
         {
 
-            // Text is only appended, so each click adds another full table.
+            // Cleared first, then appended row by row, so each click shows one table.
+            LblOut.Text = "";
             for (int j = 1; j < 10; j++)
             {
                 // i stops at j, so row j holds j entries.
