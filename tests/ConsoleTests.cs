@@ -90,6 +90,6 @@ public class ConsoleTests
     {
         string[] output = Run("_5_2_4.Program, 011_524", "Tom\n80\n90\n70\n60\n100\nAnn\n1\n2\n3\n4\n5\n");
         Assert.Equal("第一位同学是: Tom同学, 平均分为: 80", output[output.Length - 2]);
-        Assert.Equal("第一位同学是: Ann同学, 平均分为: 3", output[output.Length - 1]);
+        Assert.Equal("第二位同学是: Ann同学, 平均分为: 3", output[output.Length - 1]);
     }
 }

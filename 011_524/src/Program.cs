@@ -33,7 +33,7 @@ namespace _5_2_4
             foreach (var stu in students)
             {
                 //计算出第一位同学的平均分，通过索引值-- > 取出$scores[0,j]
-                Console.WriteLine("第一位同学是: " + stu + "同学, 平均分为: " + calc(scores, index++));            
+                Console.WriteLine("第" + "一二"[index] + "位同学是: " + stu + "同学, 平均分为: " + calc(scores, index++));            
 
             }
             //阻塞当前程序，用于显示结果
