@@ -39,8 +39,7 @@ namespace _6_1_2
         public double toFahrenheit()
         {
             // Example: 100 * 9 / 5 + 32 gives 212.
-            double fah =(double) (celsius * 9 / 5 + 32);
-            return fah;
+            return celsius * 9 / 5 + 32;
         }
 
     }
