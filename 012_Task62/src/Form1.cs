@@ -46,75 +46,75 @@ namespace Task6_2
         {
             // Both start at the first student's score; only the i rows entered are scanned, so a
             // row never entered does not pull the minimum down.
-            double m1 = score[0, 0], n1 = score[0, 0];
+            double max1 = score[0, 0], min1 = score[0, 0];
             double avg1,avg2,avg3,avg4,avg5;
             double sum1 = 0;
             for (int j = 0; j < i; j++)//最高分、最低分和平均分
             {
                 // With else-if, a score that raises the maximum is never tested against the
                 // minimum; starting both at row 0 keeps the result correct.
-                if (score[j, 0] > m1) m1 = score[j, 0];
-                else if (score[j, 0] < n1) n1 = score[j, 0];
+                if (score[j, 0] > max1) max1 = score[j, 0];
+                else if (score[j, 0] < min1) min1 = score[j, 0];
                 sum1 = sum1 + score[j, 0];
             }
             // The divisor is always 10, not the count entered: with only 4 students summing 320
             // the average shows 32.
             avg1 = sum1 / 10;
             lblyuwenavg.Text = avg1.ToString();
-            lblyuwenmax.Text = m1.ToString();
-            lblyuwenmin.Text = n1.ToString();
+            lblyuwenmax.Text = max1.ToString();
+            lblyuwenmin.Text = min1.ToString();
 
-            double m2 = score[0, 1], n2 = score[0, 1];
+            double max2 = score[0, 1], min2 = score[0, 1];
             double sum2 = 0;
             for (int j = 0; j < i; j++)//最高分、最低分和平均分
             {
-                if (score[j, 1] > m2) m2 = score[j, 1];
-                else if (score[j, 1] < n2) n2 = score[j, 1];
+                if (score[j, 1] > max2) max2 = score[j, 1];
+                else if (score[j, 1] < min2) min2 = score[j, 1];
                 sum2 = sum2 + score[j, 1];
             }
             avg2 = sum2 / 10;
             lblshuxueavg.Text = avg2.ToString();
-            lblshuxuemax.Text = m2.ToString();
-            lblshuxuemin.Text = n2.ToString();
+            lblshuxuemax.Text = max2.ToString();
+            lblshuxuemin.Text = min2.ToString();
 
-            double m3 = score[0, 2], n3 = score[0, 2];
+            double max3 = score[0, 2], min3 = score[0, 2];
             double sum3 = 0;
             for (int j = 0; j < i; j++)//最高分、最低分和平均分
             {
-                if (score[j, 2] > m3) m3 = score[j, 2];
-                else if (score[j, 2] < n3) n3 = score[j, 2];
+                if (score[j, 2] > max3) max3 = score[j, 2];
+                else if (score[j, 2] < min3) min3 = score[j, 2];
                 sum3 = sum3 + score[j, 2];
             }
             avg3 = sum3 / 10;
             lblyingyuavg.Text = avg3.ToString();
-            lblyingyumax.Text = m3.ToString();
-            lblyingyumin.Text = n3.ToString();
+            lblyingyumax.Text = max3.ToString();
+            lblyingyumin.Text = min3.ToString();
 
-            double m4 = score[0, 3], n4 = score[0, 3];
+            double max4 = score[0, 3], min4 = score[0, 3];
             double sum4 = 0;
             for (int j = 0; j < i; j++)//最高分、最低分和平均分
             {
-                if (score[j, 3] > m4) m4 = score[j, 3];
-                else if (score[j, 3] < n4) n4 = score[j, 3];
+                if (score[j, 3] > max4) max4 = score[j, 3];
+                else if (score[j, 3] < min4) min4 = score[j, 3];
                 sum4 = sum4 + score[j, 3];
             }
             avg4 = sum4 / 10;
             lblzhengzhiavg.Text = avg4.ToString();
-            lblzhengzhimax.Text = m4.ToString();
-            lblzhengzhimin.Text = n4.ToString();
+            lblzhengzhimax.Text = max4.ToString();
+            lblzhengzhimin.Text = min4.ToString();
 
-            double m5 = score[0, 4], n5 = score[0, 4];
+            double max5 = score[0, 4], min5 = score[0, 4];
             double sum5 = 0;
             for (int j = 0; j < i; j++)//最高分、最低分和平均分
             {
-                if (score[j, 4] > m5) m5 = score[j, 4];
-                else if (score[j, 4] < n5) n5 = score[j, 4];
+                if (score[j, 4] > max5) max5 = score[j, 4];
+                else if (score[j, 4] < min5) min5 = score[j, 4];
                 sum5 = sum5 + score[j, 4];
             }
             avg5 = sum5 / 10;
             lbltiyuavg.Text = avg5.ToString();
-            lbltiyumax.Text = m5.ToString();
-            lbltiyumin.Text = n5.ToString();
+            lbltiyumax.Text = max5.ToString();
+            lbltiyumin.Text = min5.ToString();
         }
     }
 }
